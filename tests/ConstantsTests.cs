@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using Quest.Toad;
 using Xunit;
 
